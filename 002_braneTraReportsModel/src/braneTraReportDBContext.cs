@@ -11,10 +11,10 @@ namespace braneTra.Reports.Model
     public class braneTraReportDBContext : DbContext
     {
         /// <summary>
-        /// A null connection is passed straight to the DbContext base constructor, so the default
-        /// connection resolution applies.
+        /// With no connection, the context opens the connection string named by its DataSourceKeyName
+        /// (braneTraReportEntities).
         /// </summary>
-        public braneTraReportDBContext(string connection = null) : base(connection)
+        public braneTraReportDBContext(string connection = null) : base(connection ?? "name=braneTraReportEntities")
         {
         }
 
