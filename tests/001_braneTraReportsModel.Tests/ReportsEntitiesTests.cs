@@ -305,7 +305,7 @@ namespace braneTra.Reports.Model.Tests
             {
                 context.AddToDatasources(Datasource.CreateDatasource(0, context.Reports.Single().ReportId, 99, 1));
                 Assert.Throws<UpdateException>(() => context.SaveChanges());
-                Assert.Equal(1, new ReportsEntities(connectionString).Datasources.Count());
+                Assert.Equal(1, context.Datasources.Count());
             }
         }
     }
