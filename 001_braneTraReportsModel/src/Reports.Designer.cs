@@ -590,7 +590,7 @@ namespace braneTra.Reports.Model
         #endregion
         #region Primitive Properties
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Runtime.Serialization.IgnoreDataMemberAttribute()]
         public string Password
         {
             get
@@ -604,6 +604,7 @@ namespace braneTra.Reports.Model
                 this.ReportPropertyChanged("Password");
             }
         }
+        [global::System.NonSerialized()]
         private string _Password;
         #endregion
         #region Primitive Properties

@@ -94,14 +94,14 @@ namespace braneTra.Reports.Model {
     }
     
     /// <summary>
-    /// Mapped, serialized through DataMember and bound two-way like every other column. Whatever
-    /// sits in this field travels with the entity wherever it is sent.
+    /// Mapped and bound two-way like every other column, but neither serialized with the entity
+    /// nor generated in editing UI, so the server password stays where it is saved.
     /// </summary>
     [Editable(true)]
-    [Display(Name="Password", AutoGenerateField=true)]
+    [Display(Name="Password", AutoGenerateField=false)]
     [Bindable(true, BindingDirection.TwoWay)]
     [Column("Password")]
-    [DataMember()]
+    [IgnoreDataMember()]
     public string Password {
       get { return _password; }
       set { _password = value; }

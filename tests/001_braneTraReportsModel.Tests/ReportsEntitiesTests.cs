@@ -4,6 +4,9 @@ using System.Data;
 using System.Data.EntityClient;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
 using SqliteStore;
 using Xunit;
 
@@ -34,6 +37,7 @@ namespace braneTra.Reports.Model.Tests
             company.Name = "Acme";
             Connection connection = Connection.CreateConnection(0, 1, 2);
             connection.ServerName = "server";
+            connection.Password = "secret";
             CriteriaFieldSelection selection = CriteriaFieldSelection.CreateCriteriaFieldSelection(0, 3);
             Report report = Report.CreateReport(0, true, true, false, true);
             report.Name = "Sales";
@@ -263,6 +267,32 @@ namespace braneTra.Reports.Model.Tests
                 Assert.Equal("Sales", context.DesignParameters.Include("Report").Single().Report.Name);
                 Assert.Equal("Sales", context.Filters.Include("Report").Single().Report.Name);
                 Assert.Equal("Sales", context.Sorts.Include("Report").Single().Report.Name);
+            }
+        }
+
+        [Fact]
+        public void ConnectionPasswordIsSavedButNotSerialized()
+        {
+            string connectionString = CreateDatabase();
+            AddReportWith(connectionString, false);
+
+            using (ReportsEntities context = new ReportsEntities(connectionString))
+            {
+                context.ContextOptions.LazyLoadingEnabled = false;
+                Connection connection = context.Connections.Single();
+                Assert.Equal("secret", connection.Password);
+                using (MemoryStream dataContract = new MemoryStream())
+                using (MemoryStream binary = new MemoryStream())
+                {
+                    new DataContractSerializer(typeof(Connection)).WriteObject(dataContract, connection);
+                    new BinaryFormatter().Serialize(binary, connection);
+                    foreach (MemoryStream stream in new[] { dataContract, binary })
+                    {
+                        string serialized = Encoding.UTF8.GetString(stream.ToArray());
+                        Assert.Contains("server", serialized);
+                        Assert.DoesNotContain("secret", serialized);
+                    }
+                }
             }
         }
 

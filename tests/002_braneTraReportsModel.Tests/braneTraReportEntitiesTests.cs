@@ -3,7 +3,12 @@ using System.Configuration;
 using System.Data.Entity;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure;
+using System.ComponentModel.DataAnnotations;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Text;
 using IdeaBlade.EntityModel;
 using SqliteStore;
 using Xunit;
@@ -22,7 +27,7 @@ namespace braneTra.Reports.Model.Tests
         /// <summary>Adds one row to each of the ten sets.</summary>
         private static void AddReport(braneTraReportDBContext context, string name)
         {
-            Connection connection = new Connection { Name = "Sales", ConnectionType = 1, AuthenticationType = 2 };
+            Connection connection = new Connection { Name = "Sales", ConnectionType = 1, AuthenticationType = 2, Password = "secret" };
             CriteriaFieldSelection selection = new CriteriaFieldSelection { Name = "Regions", FieldSourceType = 3, Connections = connection };
             context.CompanyInformations.Add(new CompanyInformation { Name = "Acme", Zip = 10115 });
             context.Connections.Add(connection);
@@ -96,6 +101,28 @@ namespace braneTra.Reports.Model.Tests
                 Assert.Single(context.CompanyInformations.Include(c => c.Reports).Single().Reports);
                 Assert.Single(context.CriteriaFieldSelections.Include(c => c.CriteriaFields).Single().CriteriaFields);
             }
+        }
+
+        [Fact]
+        public void ConnectionPasswordIsSavedButNeitherSerializedNorGeneratedInEditingUI()
+        {
+            using (braneTraReportDBContext context = new braneTraReportDBContext())
+            {
+                AddReport(context, "Sales");
+            }
+            using (braneTraReportDBContext context = new braneTraReportDBContext())
+            {
+                Connection connection = context.Connections.Single();
+                Assert.Equal("secret", connection.Password);
+                using (MemoryStream stream = new MemoryStream())
+                {
+                    new DataContractSerializer(typeof(Connection)).WriteObject(stream, connection);
+                    string serialized = Encoding.UTF8.GetString(stream.ToArray());
+                    Assert.Contains("Sales", serialized);
+                    Assert.DoesNotContain("secret", serialized);
+                }
+            }
+            Assert.False(typeof(Connection).GetProperty("Password").GetCustomAttribute<DisplayAttribute>().GetAutoGenerateField());
         }
 
         [Fact]
