@@ -43,9 +43,9 @@ namespace braneTra.Reports.Model
 		    modelBuilder.Entity<Report>().HasMany((Report many) => many.Filters).WithRequired((Filter required) => required.Reports).HasForeignKey((Filter key) => key.ReportId);
 		    // Optional link, so a report may have a null CompanyInformationId.
 		    modelBuilder.Entity<CompanyInformation>().HasMany((CompanyInformation many) => many.Reports).WithOptional((Report optional) => optional.CompanyInformations).HasForeignKey((Report key) => key.CompanyInformationId);
-		    modelBuilder.Entity<CriteriaFieldSelection>().HasMany((CriteriaFieldSelection many) => many.CriteriaFields).WithOptional((CriteriaField required) => required.CriteriaFieldSelections).HasForeignKey((CriteriaField key) => key.CriteriaFieldSelectionId);
+		    modelBuilder.Entity<CriteriaFieldSelection>().HasMany((CriteriaFieldSelection many) => many.CriteriaFields).WithOptional((CriteriaField optional) => optional.CriteriaFieldSelections).HasForeignKey((CriteriaField key) => key.CriteriaFieldSelectionId);
 		    // Optional here, but the next line makes every datasource require a connection.
-		    modelBuilder.Entity<Connection>().HasMany((Connection many) => many.CriteriaFieldSelections).WithOptional((CriteriaFieldSelection required) => required.Connections).HasForeignKey((CriteriaFieldSelection key) => key.ConnectionId);
+		    modelBuilder.Entity<Connection>().HasMany((Connection many) => many.CriteriaFieldSelections).WithOptional((CriteriaFieldSelection optional) => optional.Connections).HasForeignKey((CriteriaFieldSelection key) => key.ConnectionId);
 		    modelBuilder.Entity<Connection>().HasMany((Connection many) => many.Datasources).WithRequired((Datasource required) => required.Connections).HasForeignKey((Datasource key) => key.ConnectionId);
 		    // LetterId carries no Key attribute and its name does not match the Id or LetterId
 		    // convention by itself in all cases, so the key is declared explicitly here.
