@@ -47,8 +47,7 @@ namespace braneTra.Reports.Model
 		    // Optional here, but the next line makes every datasource require a connection.
 		    modelBuilder.Entity<Connection>().HasMany((Connection many) => many.CriteriaFieldSelections).WithOptional((CriteriaFieldSelection optional) => optional.Connections).HasForeignKey((CriteriaFieldSelection key) => key.ConnectionId);
 		    modelBuilder.Entity<Connection>().HasMany((Connection many) => many.Datasources).WithRequired((Datasource required) => required.Connections).HasForeignKey((Datasource key) => key.ConnectionId);
-		    // LetterId carries no Key attribute and its name does not match the Id or LetterId
-		    // convention by itself in all cases, so the key is declared explicitly here.
+		    // LetterId carries no Key attribute, so the key is declared explicitly here.
 		    modelBuilder.Entity<Letter>().HasKey(key => key.LetterId);
 
 
